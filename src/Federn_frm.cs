@@ -5,6 +5,12 @@ namespace BrataNix
 {
     internal partial class Federn : Form
     {
+        public Federn()
+        {
+            MouseEnter += new EventHandler(this.FormVordergrund);
+            Text = "Federn";
+        }
+
         /// <summary>
         /// Event handler; matches the standard EventHandler signature for wiring.
         /// </summary>

@@ -12,6 +12,12 @@ namespace BrataNix
     [DesignerGenerated()]
     partial class Muttern : System.Windows.Forms.Form
     {
+        public Muttern()
+        {
+            MouseEnter += new EventHandler(this.FormVordergrund);
+            Text = "Muttern";
+        }
+
         /// <summary>
         /// Event handler whose sender and event args are ignored; it only forwards this form to the
         /// shared helper.

@@ -54,5 +54,39 @@ namespace BrataNix
 				}
 			}
 		}
+		
+		private System.ComponentModel.IContainer components = null;
+		private CheckBox _OP0;
+		
+		[DebuggerStepThrough()]
+		private void InitializeComponent()
+		{
+			this.OP0 = new System.Windows.Forms.CheckBox();
+			this.SuspendLayout();
+			// 
+			// OP0
+			// 
+			this.OP0.AutoSize = true;
+			this.OP0.Location = new System.Drawing.Point(12, 12);
+			this.OP0.Name = "OP0";
+			this.OP0.Size = new System.Drawing.Size(214, 17);
+			this.OP0.TabIndex = 0;
+			this.OP0.Text = "Bei Mausberührung in den Vordergrund";
+			this.OP0.UseVisualStyleBackColor = true;
+			// 
+			// OFZ
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(250, 80);
+			this.Controls.Add(this.OP0);
+			this.HelpButton = true;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "OFZ";
+			this.Text = "OFZ";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
 	}
 }

@@ -3,6 +3,11 @@ using System.Windows.Forms;
 
 namespace BrataNix {
     internal partial class Profile : Form {
+        public Profile() {
+            MouseEnter += new EventHandler(this.FormVordergrund);
+            Text = "Profile";
+        }
+
         /// <summary>
         /// Event-handler signature, so any form event can be wired to this.
         /// </summary>
