@@ -17,7 +17,7 @@ namespace BrataNix
         {
             Load += new EventHandler(this.BuS_Load);
             Shown += new EventHandler(this.BuS_Shown);
-            FormClosing += new FormClosingEventHandler(this.Closed_Form);
+            FormClosing += new FormClosingEventHandler(this.Form_Closing);
             FormClosed += new FormClosedEventHandler(this.Form_Closed);
             base.Move += new EventHandler(this.BuS_Move);
             base.Resize += new EventHandler(this.BuS_Resize);
@@ -110,7 +110,7 @@ namespace BrataNix
             Interaction.SaveSetting(Application.ProductName, this.Key, "Farbe", this.cbFarbe.Text);
         }
 
-        private void Closed_Form(object sender, FormClosingEventArgs e)
+        private void Form_Closing(object sender, FormClosingEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Key, "M_XY", this.M_XY);
         }

@@ -14,8 +14,8 @@ namespace BrataNix
         {
             this.Load += new System.EventHandler(NutenTaschenD_Load);
             this.HelpButtonClicked += new System.ComponentModel.CancelEventHandler(NutenTaschen_HelpButtonClicked);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Closed_Form);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(Übersicht_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Form_Closing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(Form_Closed);
 
             this.Move += new System.EventHandler(Form_Move);
             InitializeComponent();

@@ -40,12 +40,12 @@ namespace BrataNix
             this.lbLänge.Items.AddRange(Liste.Länge.Split('|'));
         }
 
-        private void Übersicht_FormClosed(object sender, FormClosedEventArgs e)
+        private void Form_Closed(object sender, FormClosedEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Name, "Blatt", this.cbBlatt.SelectedIndex.ToString());
         }
 
-        private void Closed_Form(object sender, FormClosingEventArgs e)
+        private void Form_Closing(object sender, FormClosingEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Name, "M_XY", this.M_XY);
         }

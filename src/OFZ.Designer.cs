@@ -13,8 +13,8 @@ namespace BrataNix
 		{
 			Load += OFZ_Load;
 			HelpButtonClicked += OFZ_HelpButtonClicked;
-			FormClosing += Closed_Form;
-			FormClosed += this.Übersicht_FormClosed;
+			FormClosing += Form_Closing;
+			FormClosed += this.Form_Closed;
 			this.Move += Form_Move;
 			this.VisibleChanged += OFZ_VisibleChanged;
 			InitializeComponent();

@@ -51,12 +51,12 @@ namespace BrataNix
             }
         }
 
-        private void Übersicht_FormClosed(object sender, FormClosedEventArgs e)
+        private void Form_Closed(object sender, FormClosedEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Name, "OP0", this.OP0.Checked.ToString());
         }
 
-        private void Closed_Form(object sender, FormClosingEventArgs e)
+        private void Form_Closing(object sender, FormClosingEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Name, "M_XY", this.M_XY);
         }
