@@ -21,7 +21,7 @@ namespace BrataNix
             FormClosed += new FormClosedEventHandler(this.Form_Closed);
             base.Move += new EventHandler(this.BuS_Move);
             base.Resize += new EventHandler(this.BuS_Resize);
-            HelpButtonClicked += new System.ComponentModel.CancelEventHandler(this.BUS_HelpButtonClicked);
+            HelpButtonClicked += new System.ComponentModel.CancelEventHandler(this.BuS_HelpButtonClicked);
             this.Key = StartCode;
             this.M_XY = "";
             // The colour arrays hold ARGB integers, one entry per scheme in SNLwahlCo order
@@ -131,7 +131,7 @@ namespace BrataNix
             this.BuS_Move(sender, e);
         }
 
-        private void BUS_HelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
+        private void BuS_HelpButtonClicked(object sender, System.ComponentModel.CancelEventArgs e)
         {
             MessageBox.Show("Liste: Elemente, Block, Baugruppe oder BIM.\nGröße: 1 bis 8.\nFarbe: Farbschema des Dialogs (schwarz, grau, weiß).\n\nAuswahl und Lage des Dialogs bleiben bis zum nächsten Öffnen erhalten.", this.Text);
             e.Cancel = true;

@@ -12,7 +12,7 @@ namespace BrataNix
 
         public NutenTaschen3D()
         {
-            this.Load += new System.EventHandler(NutenTaschenD_Load);
+            this.Load += new System.EventHandler(NutenTaschen3D_Load);
             this.HelpButtonClicked += new System.ComponentModel.CancelEventHandler(NutenTaschen_HelpButtonClicked);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(Form_Closing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(Form_Closed);

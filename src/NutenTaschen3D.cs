@@ -9,7 +9,7 @@ namespace BrataNix
     {
         private string M_XY = "";
 
-        private void NutenTaschenD_Load(object sender, EventArgs e)
+        private void NutenTaschen3D_Load(object sender, EventArgs e)
         {
             this.cbBlatt.Items.AddRange(new object[] { "Blatt 1", "Blatt 2", "Blatt 3" });
             this.cbBlatt.SelectedIndex = int.Parse(Interaction.GetSetting(Application.ProductName, this.Name, "Blatt", "0"));
