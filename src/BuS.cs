@@ -106,7 +106,7 @@ namespace BrataNix
         private void Form_Closed(object sender, FormClosedEventArgs e)
         {
             Interaction.SaveSetting(Application.ProductName, this.Key, "Liste", this.cbListe.Text);
-            Interaction.SaveSetting(Application.ProductName, this.Key, "Größe", int.Parse(this.cbGröße.Text).ToString());
+            Interaction.SaveSetting(Application.ProductName, this.Key, "Größe", this.cbGröße.Text);
             Interaction.SaveSetting(Application.ProductName, this.Key, "Farbe", this.cbFarbe.Text);
         }
 
